@@ -258,8 +258,7 @@ namespace VirtualBoxDisk
                 }
 
                 //コマンド実行
-                System.Diagnostics.Process p =
-                    System.Diagnostics.Process.Start(srcPath);
+                System.Diagnostics.Process.Start(srcPath);
             }
             catch
             {
@@ -303,8 +302,7 @@ namespace VirtualBoxDisk
                 }
 
                 //コマンド実行
-                System.Diagnostics.Process p =
-                    System.Diagnostics.Process.Start(srcPath);
+                System.Diagnostics.Process.Start(srcPath);
             }
             catch
             {
@@ -378,8 +376,7 @@ namespace VirtualBoxDisk
                 }
 
                 //コマンド実行
-                System.Diagnostics.Process p =
-                    System.Diagnostics.Process.Start(srcPath);
+                System.Diagnostics.Process.Start(srcPath);
             }
             catch
             {
@@ -447,8 +444,7 @@ namespace VirtualBoxDisk
                 }
 
                 //コマンド実行
-                System.Diagnostics.Process p =
-                    System.Diagnostics.Process.Start(srcPath);
+                System.Diagnostics.Process.Start(srcPath);
             }
             catch
             {
@@ -515,8 +511,7 @@ namespace VirtualBoxDisk
                 }
 
                 //コマンド実行
-                System.Diagnostics.Process p =
-                    System.Diagnostics.Process.Start(srcPath);
+                System.Diagnostics.Process.Start(srcPath);
             }
             catch
             {
