@@ -42,11 +42,8 @@ namespace VirtualBoxDisk
 
             if (File.Exists(filepath))
             {
-                //ファイルの読み込み
-                string strXml = filepath;
-
                 //XMLファイルから値を抽出
-                XmlTextReader xr = new XmlTextReader(strXml);
+                XmlTextReader xr = new XmlTextReader(filepath);
                 //外部エンティティを解決しない
                 xr.XmlResolver = null;
                 while (xr.Read())
